@@ -9,6 +9,12 @@ namespace XtremeCalendarControl
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("9BFBA7DB-51C2-46EE-B871-B5243A775548"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CalendarThemeOffice2007Class : ICalendarThemeOffice2007, CalendarThemeOffice2007
     {
+        [DispId(1)]
+        public virtual extern CalendarThemeOffice2007DayView DayView { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(2)]
+        public virtual extern CalendarThemeOffice2007MonthView MonthView { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
         /// <summary>
         /// Calls the native RefreshMetrics; its effect on changed properties is not shown here.
         /// </summary>
